@@ -17,9 +17,9 @@ public class  Balck :MonoBehaviour
          {
              // Disposing releases the JNI references. The host activity must define AndroidPay
              // taking one string argument.
-             using( AndroidJavaObject activy = up.GetStatic<AndroidJavaObject>("currentActivity"))
+             using( AndroidJavaObject activity = up.GetStatic<AndroidJavaObject>("currentActivity"))
              {    
-                 activy.Call("AndroidPay","2");
+                 activity.Call("AndroidPay","2");
              }              
          }
 	}
